@@ -1,3 +1,8 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("efclonesampleModel", "FK_EmpAddress_Employee", "Employee", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::CloningSample.Models.Employee), "EmpAddress", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::CloningSample.Models.EmpAddress), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("efclonesampleModel", "FK_EmpBaseSal_Employee", "Employee", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::CloningSample.Models.Employee), "EmpBaseSal", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::CloningSample.Models.EmpBaseSal), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("efclonesampleModel", "FK_EmpSalDetail_EmpBaseSal", "EmpBaseSal", global::System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(global::CloningSample.Models.EmpBaseSal), "EmpSalDetail", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::CloningSample.Models.EmpSalDetail), true)]
+
 namespace CloningSample.Models {
     
     /// <summary>
