@@ -114,3 +114,67 @@ namespace CloningSample.Models {
         }
     }
 }
+
+namespace CloningSample.Models {
+    using System;
+    using System.ComponentModel;
+    using System.ComponentModel.DataAnnotations;
+    using System.Globalization;
+    using System.Web.Security;
+
+    /// <summary>
+    /// Class-level check that two properties hold equal values. MVC runs it only once every
+    /// property is valid, and its error has no member name, so it is reported for the model.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]
+    public sealed class PropertiesMustMatchAttribute : ValidationAttribute
+    {
+        public PropertiesMustMatchAttribute(string originalProperty, string confirmProperty)
+            : base("'{0}' and '{1}' do not match.") {
+            OriginalProperty = originalProperty;
+            ConfirmProperty = confirmProperty;
+        }
+
+        public string ConfirmProperty {
+            get;
+            private set;
+        }
+
+        public string OriginalProperty {
+            get;
+            private set;
+        }
+
+        public override string FormatErrorMessage(string name) {
+            return String.Format(CultureInfo.CurrentUICulture, ErrorMessageString, OriginalProperty, ConfirmProperty);
+        }
+
+        public override bool IsValid(object value) {
+            PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(value);
+            object originalValue = properties.Find(OriginalProperty, true).GetValue(value);
+            object confirmValue = properties.Find(ConfirmProperty, true).GetValue(value);
+            return Object.Equals(originalValue, confirmValue);
+        }
+    }
+
+    /// <summary>
+    /// Property-level check that a password is at least as long as the membership provider
+    /// requires. A missing value is left to [Required].
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = false, Inherited = true)]
+    public sealed class ValidatePasswordLengthAttribute : ValidationAttribute
+    {
+        public ValidatePasswordLengthAttribute()
+            : base("'{0}' must be at least {1} characters long.") {
+        }
+
+        public override string FormatErrorMessage(string name) {
+            return String.Format(CultureInfo.CurrentUICulture, ErrorMessageString, name, Membership.Provider.MinRequiredPasswordLength);
+        }
+
+        public override bool IsValid(object value) {
+            string password = value as string;
+            return password == null || password.Length >= Membership.Provider.MinRequiredPasswordLength;
+        }
+    }
+}
