@@ -1,6 +1,8 @@
 namespace CloningSample.Models {
+    using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using System.Globalization;
     using System.Web.Mvc;
     using System.Web.Security;
 
@@ -113,14 +115,6 @@ namespace CloningSample.Models {
             set;
         }
     }
-}
-
-namespace CloningSample.Models {
-    using System;
-    using System.ComponentModel;
-    using System.ComponentModel.DataAnnotations;
-    using System.Globalization;
-    using System.Web.Security;
 
     /// <summary>
     /// Class-level check that two properties hold equal values. MVC runs it only once every
